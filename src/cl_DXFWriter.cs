@@ -20,8 +20,8 @@ namespace BeamTOOL
             /// </summary>
             int iLayer = 7;
             public int Layer { get => iLayer; set => iLayer = value; }
-            VectorCollection dicVec = new VectorCollection();
-            public VectorCollection  Vec { get => dicVec; set => dicVec = value; }
+            VectorCollection cVec = new VectorCollection();
+            public VectorCollection  Vec { get => cVec; set => cVec = value; }
         }
         public class VectorCollection
         {
@@ -32,9 +32,9 @@ namespace BeamTOOL
             /// adding a second one with Add throws, and assigning through the indexer replaces the
             /// first.
             /// </summary>
-            Dictionary<netDxf.Vector3, netDxf.Vector3> lstVec = new Dictionary<netDxf.Vector3, netDxf.Vector3>();
+            Dictionary<netDxf.Vector3, netDxf.Vector3> dicVec = new Dictionary<netDxf.Vector3, netDxf.Vector3>();
             
-            public Dictionary<Vector3, Vector3> VectorList { get => lstVec; set => lstVec = value; }
+            public Dictionary<Vector3, Vector3> VectorList { get => dicVec; set => dicVec = value; }
         }
     }
 }

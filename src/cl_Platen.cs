@@ -25,7 +25,7 @@ namespace BeamTOOL
             /// <summary>
             /// Kept as strings rather than numbers, unlike HolesXCords and HolesYCords.
             /// </summary>
-            string dx = "", dy = "";
+            string sx = "", sy = "";
             int iHoles;
             double dWeightBruto, dWeightNetto;
             /// <summary>
@@ -46,8 +46,8 @@ namespace BeamTOOL
             public double t { get => dt; set => dt = value; }
             public string Material { get => sMaterial; set => sMaterial = value; }
             public double d { get => dd; set => dd = value; }
-            public string x { get => dx; set => dx = value; }
-            public string y{ get => dy; set => dy = value; }
+            public string x { get => sx; set => sx = value; }
+            public string y{ get => sy; set => sy = value; }
             public int TotaalHoles { get => iHoles; set => iHoles = value; }
             public double WeightBruto { get => dWeightBruto; set => dWeightBruto = value; }
             public double WeightNetto { get => dWeightNetto; set => dWeightNetto = value; }

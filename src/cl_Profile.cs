@@ -271,14 +271,14 @@ namespace BeamTOOL
             int iID;
             int iAmount;
             double dTotalWeightBrut, dTotalWeightNet;
-            List<Holes> cHoles = new List<Holes>();
+            List<Holes> lstHoles = new List<Holes>();
             string sProject = "";
             public int ID { get => iID; set => iID = value; }
             public int Amount { get => iAmount; set => iAmount = value; }
             public string Project { get => sProject; set => sProject = value; }
             public double TotalWeightBrut { get => dTotalWeightBrut; set => dTotalWeightBrut = value; }
             public double TotalWeightNet { get => dTotalWeightNet; set => dTotalWeightNet= value; }
-            public List<Holes> Holes { get => cHoles; set => cHoles = value; } 
+            public List<Holes> Holes { get => lstHoles; set => lstHoles = value; } 
         }
 
         /// <summary>
